@@ -77,7 +77,7 @@ namespace Innovative.ProXr
                 // The reply is decoded according to the requested resolution. 8-bit replies go
                 // through Int32ResponseConverter, and every other resolution goes through
                 // DwordResponseConverter.
-                if (resolution == ProXrResolution._8Bit)
+                if (resolution == ProXrResolution.EightBit)
                 {
                     IResponseConverter<int> con = new Int32ResponseConverter();
                     value = con.Convert(bytes);
@@ -107,7 +107,7 @@ namespace Innovative.ProXr
 
             // The channel is added to a base opcode: 0x96 for 8-bit reads and 0x9e for all other
             // resolutions. For example, channel 2 gives 0x98 at 8-bit and 0xa0 otherwise.
-            if(resolution == ProXrResolution._8Bit)
+            if(resolution == ProXrResolution.EightBit)
                 list.Add((RelayByte)(channelId + 0x96));
             else
                 list.Add((RelayByte)(channelId + 0x9e));

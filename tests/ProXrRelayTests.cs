@@ -1,0 +1,49 @@
+using System;
+using Innovative.ProXr;
+using Xunit;
+
+namespace Innovative.ProXr.Tests
+{
+    public class ProXrRelayTests
+    {
+        [Fact]
+        public void SetStatusSwitchesTheRelayAndReadsTheAcknowledgement()
+        {
+            using (var board = new FakeBoard(new byte[] { 0x55 }, new byte[] { 0x00 }))
+            {
+                var relay = new ProXrRelay(board.Configuration);
+
+                Assert.True(relay.SetStatus(2, RelayStatus.On));
+                Assert.False(relay.SetStatus(2, RelayStatus.Off));
+                Assert.Equal(new[] { new byte[] { 0xFE, 0x6E, 0x00 }, new byte[] { 0xFE, 0x66, 0x00 } }, board.Received);
+            }
+        }
+
+        [Fact]
+        public void GetStatusReadsTheRelay()
+        {
+            using (var board = new FakeBoard(new byte[] { 0x01 }))
+            {
+                var relay = new ProXrRelay(board.Configuration);
+
+                Assert.Equal(RelayStatus.On, relay.GetStatus(1, 3));
+                Assert.Equal(RelayStatus.On, relay.RelayStatus);
+                Assert.Equal(new byte[] { 0xFE, 0x77, 0x01 }, board.Received[0]);
+            }
+        }
+
+        [Fact]
+        public void CommandsNeedAConfigurationAndAKnownStatus()
+        {
+            Assert.Throws<DeviceNullException>(() => new ProXrRelay().SetStatus(0, RelayStatus.On));
+            Assert.Throws<DeviceNullException>(() => new ProXrRelay().GetStatus(0));
+            Assert.Throws<DeviceNullException>(() => new ProXrAnalogInput().ReadValue(0, ProXrResolution.EightBit));
+
+            using (var board = new FakeBoard(new byte[] { 0x55 }))
+            {
+                Assert.Throws<ArgumentException>(() => new ProXrRelay(board.Configuration).SetStatus(0, RelayStatus.Unknown));
+                Assert.Empty(board.Received);
+            }
+        }
+    }
+}

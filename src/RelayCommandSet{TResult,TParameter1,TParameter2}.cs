@@ -23,5 +23,21 @@ namespace Innovative.ProXr
         }
 
         #endregion
+
+        #region Methods
+
+        /// <summary>
+        /// Sends the command with its parameters and returns its converted reply
+        /// </summary>
+        /// <param name="controller"></param>
+        /// <param name="parameter1"></param>
+        /// <param name="parameter2"></param>
+        /// <returns></returns>
+        public TResult Send(RelayController controller, TParameter1 parameter1, TParameter2 parameter2)
+        {
+            return ResponseConverter.Convert(this.SendParameters(controller, Parameter1Converter.Convert(parameter1), Parameter2Converter.Convert(parameter2)));
+        }
+
+        #endregion
     }
 }

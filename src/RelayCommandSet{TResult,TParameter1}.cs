@@ -23,5 +23,20 @@ namespace Innovative.ProXr
         }
 
         #endregion
+
+        #region Methods
+
+        /// <summary>
+        /// Sends the command with its parameter and returns its converted reply
+        /// </summary>
+        /// <param name="controller"></param>
+        /// <param name="parameter1"></param>
+        /// <returns></returns>
+        public TResult Send(RelayController controller, TParameter1 parameter1)
+        {
+            return ResponseConverter.Convert(this.SendParameters(controller, Parameter1Converter.Convert(parameter1)));
+        }
+
+        #endregion
     }
 }

@@ -23,5 +23,19 @@ namespace Innovative.ProXr
         }
 
         #endregion
+
+        #region Methods
+
+        /// <summary>
+        /// Sends the command and returns its converted reply
+        /// </summary>
+        /// <param name="controller"></param>
+        /// <returns></returns>
+        public new TResult Send(RelayController controller)
+        {
+            return ResponseConverter.Convert(this.SendParameters(controller));
+        }
+
+        #endregion
     }
 }

@@ -91,7 +91,7 @@ namespace Innovative.ProXr
             /// <summary>
             /// Get status of automatic relay refreshing.
             /// </summary>
-            public static RelayCommandSet<RelayStatus> GetStatus = new RelayCommandSet<RelayStatus>()
+            public static RelayCommandSet<AutomaticRelayRefreshingStatus> GetStatus = new RelayCommandSet<AutomaticRelayRefreshingStatus>()
             {
                 Commands = new RelayCommand[]
                 {
@@ -99,7 +99,7 @@ namespace Innovative.ProXr
                     RelayCommand.CreateReadOnlyCommand(1, 0x24, "", ""),
                 },
                 ExpectedResults = new RelayByte[] { 0, 1 },
-                ResponseConverter = new RelayStatusResponseConverter()
+                ResponseConverter = new AutomaticRelayRefreshingStatusResponseConverter()
             };
 
             /// <summary>
@@ -447,7 +447,7 @@ namespace Innovative.ProXr
             /// <summary>
             /// Read one stored startup value.
             /// </summary>
-            public static RelayCommandSet<bool, int> ReadStoredStartupValue = new RelayCommandSet<bool, int>()
+            public static RelayCommandSet<int, int> ReadStoredStartupValue = new RelayCommandSet<int, int>()
             {
                 Commands = new RelayCommand[]
                 {
@@ -456,7 +456,7 @@ namespace Innovative.ProXr
                     RelayCommand.CreateNonOptionalParameterCommand(2, new RelayByte[0].CreateRange(0, 47), "POT", "Indicates the potentiometer."),
                 },
                 ExpectedResults = new RelayByte[0].CreateRange(0, 255),
-                ResponseConverter = new Boolean85ResponseConverter(),
+                ResponseConverter = new Int32ResponseConverter(),
                 Parameter1Converter = new Int32ParameterConverter()
             };
         }

@@ -41,6 +41,7 @@ namespace Innovative.ProXr
         public ProXrRelay(IRelayDeviceConfiguration deviceConfiguration, int bank)
         {
             DeviceConfiguration = deviceConfiguration;
+            BankId = bank;
         }
 
 
@@ -87,7 +88,7 @@ namespace Innovative.ProXr
             get { return _relayId; }
             set
             {
-                if (_relayCount <= 0 || _relayId >= 7)
+                if (value >= 0 && value <= 7)
                     _relayId = value;
                 else
                     throw new ArgumentOutOfRangeException("RelayId", "The Relay ID must be a value between 0 and 7.");
@@ -103,15 +104,15 @@ namespace Innovative.ProXr
             get { return _relayCount; }
             set
             {
-                // The value is stored before it is checked, so a rejected count stays in the field
-                // after the exception is thrown.
-                _relayCount = value;
                 // The range may not run past index 7. For example, RelayId 5 gives max 2, allowing
                 // counts 0 to 2.
                 var max = 7 - RelayId;
 
-                if (_relayCount < 0 || (int)_relayCount > max)
+                if (value < 0 || (int)value > max)
                     throw new ArgumentOutOfRangeException("RelayCount", string.Format("The Relay Count must be greater than zero and less than or equal {0}.", max));
+
+                // Stored only once it is checked, so a rejected count is never sent.
+                _relayCount = value;
             }
         }
 

@@ -17,15 +17,14 @@ namespace Innovative.ProXr
         /// <returns>an array holding the range of values</returns>
         public static RelayByte[] CreateRange(this RelayByte[] target, byte low, byte high)
         {
-            // The array holds high - low + 1 slots, but the loop stops before high, so the last
-            // slot stays null; for low 1, high 4 the result is {1, 2, 3, null}. ToByteArray drops
-            // such nulls.
+            // The array holds high - low + 1 slots, low to high included; for low 1, high 4 the
+            // result is {1, 2, 3, 4}.
             RelayByte[] values = new RelayByte[(high - low) + 1];
 
             int count = 0;
             // If low is greater than high the length goes negative and the allocation throws
-            // before this loop runs.
-            for (byte i = low; i < high; i++)
+            // before this loop runs. The counter is an int, so a high of 255 ends the loop.
+            for (int i = low; i <= high; i++)
             {
                 values[count] = (RelayByte)i;
                 count++;
@@ -44,17 +43,15 @@ namespace Innovative.ProXr
         /// <returns>a jagged array holding the range of values for each entry</returns>
         public static RelayByte[][] CreateRange(this RelayByte[][] target, int totalCount, byte low, byte high)
         {
-            // The outer array always has 32 slots whatever totalCount is; slots past totalCount
-            // stay null, and a totalCount above 32 throws on indexing.
-            RelayByte[][] values = new RelayByte[32][];
+            // The outer array has one row for each of totalCount.
+            RelayByte[][] values = new RelayByte[totalCount][];
 
             for (int x = 0; x < totalCount; x++)
             {
                 int count = 0;
-                // Each row has the same layout as the single-array overload, including a trailing
-                // null slot.
+                // Each row has the same layout as the single-array overload.
                 values[x] = new RelayByte[(high - low) + 1];
-                for (byte i = low; i < high; i++)
+                for (int i = low; i <= high; i++)
                 {
                     values[x][count] = (RelayByte)i;
                     count++;

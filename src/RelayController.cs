@@ -69,10 +69,10 @@ namespace Innovative.ProXr
                 {
                     using (Stream stream = Configuration.GetStream())
                     {
-                        // The count is the original array length, but ToByteArray drops null
-                        // entries; an array containing nulls gives a count larger than the bytes
-                        // written, and Write throws.
-                        stream.Write(data.ToByteArray(), 0, data.Length);
+                        // ToByteArray drops null entries, so the count is the converted bytes' own
+                        // length.
+                        byte[] bytes = data.ToByteArray();
+                        stream.Write(bytes, 0, bytes.Length);
 
                         result = this.ReadStream(stream);
 

@@ -23,9 +23,11 @@ namespace Innovative.ProXr.Tests
         }
 
         [Fact]
-        public void AutomaticRelayRefreshingTurnsOn()
+        public void AutomaticRelayRefreshingTurnsOnAndReportsItsStatus()
         {
             Assert.True(Send(new byte[] { 0x55 }, new byte[] { 0xFE, 0x19 }, DirectApi.AutomaticRelayRefreshing.TurnOn.Send));
+            Assert.Equal(AutomaticRelayRefreshingStatus.On, Send(new byte[] { 0x00 }, new byte[] { 0xFE, 0x24 }, DirectApi.AutomaticRelayRefreshing.GetStatus.Send));
+            Assert.Equal(AutomaticRelayRefreshingStatus.Off, Send(new byte[] { 0x01 }, new byte[] { 0xFE, 0x24 }, DirectApi.AutomaticRelayRefreshing.GetStatus.Send));
         }
 
         [Fact]
@@ -37,9 +39,10 @@ namespace Innovative.ProXr.Tests
         }
 
         [Fact]
-        public void PotentiometerSetsOneValue()
+        public void PotentiometerSetsOneValueAndReadsAStoredOne()
         {
             Assert.True(Send(new byte[] { 0x55 }, new byte[] { 0xFE, 0xAA, 0x01, 0x80 }, c => DirectApi.Potentiometer.SetOneValue.Send(c, 1, 128)));
+            Assert.Equal(0xFF, Send(new byte[] { 0xFF }, new byte[] { 0xFE, 0xAD, 0x02 }, c => DirectApi.Potentiometer.ReadStoredStartupValue.Send(c, 2)));
         }
 
         [Fact]

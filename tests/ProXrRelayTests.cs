@@ -33,6 +33,27 @@ namespace Innovative.ProXr.Tests
         }
 
         [Fact]
+        public void BankRelayAndCountAreKeptAsSet()
+        {
+            using (var board = new FakeBoard(new byte[] { 0x55 }))
+            {
+                var relay = new ProXrRelay(board.Configuration, 2);
+                Assert.True(relay.SetStatus(0, RelayStatus.On));
+
+                relay.RelayCount = RelayCount.Two;
+                Assert.True(relay.SetStatus(3, RelayStatus.On));
+                Assert.Throws<ArgumentOutOfRangeException>(() => relay.RelayId = 8);
+
+                relay.RelayCount = RelayCount.Zero;
+                relay.RelayId = 5;
+                Assert.Throws<ArgumentOutOfRangeException>(() => relay.RelayCount = RelayCount.Three);
+                Assert.True(relay.SetStatus());
+
+                Assert.Equal(new[] { new byte[] { 0xFE, 0x6C, 0x02 }, new byte[] { 0xFE, 0x6F, 0x02, 0x02 }, new byte[] { 0xFE, 0x71, 0x02 } }, board.Received);
+            }
+        }
+
+        [Fact]
         public void CommandsNeedAConfigurationAndAKnownStatus()
         {
             Assert.Throws<DeviceNullException>(() => new ProXrRelay().SetStatus(0, RelayStatus.On));

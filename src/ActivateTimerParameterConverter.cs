@@ -14,7 +14,7 @@ namespace Innovative.ProXr
         /// <returns></returns>
         public RelayByte[] Convert(ActivateTimers parameter)
         {
-            return new RelayByte[] { (int)parameter & 0xFF, ((int)parameter >> 8) & 0xFF };
+            return new WordParameterConverter().Convert((short)parameter);
         }
 
         #endregion

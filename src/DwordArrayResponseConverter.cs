@@ -14,11 +14,12 @@ namespace Innovative.ProXr
         /// <returns></returns>
         public int[] Convert(RelayByte[] response)
         {
+            var converter = new DwordResponseConverter();
             int[] values = new int[response.Length / 2];
 
             for (int i = 0; i < values.Length; i++)
             {
-                values[i] = response[i * 2].Value * 256 + response[i * 2 + 1].Value;
+                values[i] = converter.Convert(new RelayByte[] { response[i * 2], response[i * 2 + 1] });
             }
 
             return values;

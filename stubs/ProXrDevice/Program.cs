@@ -27,6 +27,8 @@ namespace Innovative.ProXr.Stubs
         readonly byte[] _potentiometers = new byte[256];
         readonly DateTime[] _timerEnds = new DateTime[16];
         readonly byte[] _timerRelays = new byte[16];
+        readonly byte[] _powerupDefaults = new byte[256];
+        byte[] _calibration = new byte[2];
         int _selectedBank;
         bool _refreshing;
 
@@ -96,13 +98,27 @@ namespace Innovative.ProXr.Stubs
             Func<int, int> at = i => i < command.Length ? command[i] : 0;
             int op = at(1);
 
+            // The bank byte, where a command leaves it out, is the selected bank.
+            int bank = command.Length > 3 ? at(3) : _selectedBank;
+
             // The selected bank commands are the specified bank ones on the bank chosen with 0x31.
             if (op <= 0x18)
                 return Relays(0x64 + op, _selectedBank, at(2));
-            if (op >= 0x1D && op <= 0x1F)
+            if (op >= 0x1D && op <= 0x20)
                 return Relays(0x81 + op - 0x1D, _selectedBank, 0);
-            if ((op >= 0x64 && op <= 0x7C) || (op >= 0x81 && op <= 0x83))
+            if ((op >= 0x64 && op <= 0x7C) || (op >= 0x81 && op <= 0x84))
                 return Relays(op, at(2), at(3));
+
+            // One relay (0 - 7) of a bank: 0x2C its status, 0x2E all off then it on, 0x2F off, 0x30 on.
+            if (op == 0x2C || (op >= 0x2E && op <= 0x30))
+            {
+                if (at(2) > 7)
+                    return op == 0x2C ? new byte[] { 0 } : Acknowledge;
+                if (op == 0x2E)
+                    _banks[bank] = 0;
+
+                return Relays((op == 0x2C ? 0x74 : op == 0x2F ? 0x64 : 0x6C) + at(2), bank, 0);
+            }
 
             // One analog reading at 8 bits (the reading / 4) or at 10 bits (MSB, LSB), or all eight.
             if (op >= 0x96 && op <= 0x9D)
@@ -132,6 +148,17 @@ namespace Innovative.ProXr.Stubs
                     return Acknowledge;
                 case 0xAD:
                     return new[] { _potentiometers[at(2)] };
+                case 0x8C:
+                case 0x28:
+                    _banks[bank] = (byte)at(2);
+                    return Acknowledge;
+                case 0x8E:
+                case 0x2A:
+                    _powerupDefaults[bank] = _banks[bank];
+                    return Acknowledge;
+                case 0x8F:
+                case 0x2B:
+                    return new[] { _powerupDefaults[bank] };
                 case 0x32:
                     return Timers(at);
                 default:
@@ -142,7 +169,8 @@ namespace Innovative.ProXr.Stubs
 
         /// <summary>
         /// Relays on a bank: 0x64 - 0x6B off and 0x6C - 0x73 on (with a count of further relays),
-        /// 0x74 - 0x7B a relay's status, 0x7C the bank's status, 0x81 all off, 0x82 all on, 0x83 invert
+        /// 0x74 - 0x7B a relay's status, 0x7C the bank's status, 0x81 all off, 0x82 all on, 0x83 invert,
+        /// 0x84 reverse (relay 0 takes relay 7's state, and so on)
         /// </summary>
         byte[] Relays(int op, int bank, int count)
         {
@@ -162,6 +190,17 @@ namespace Innovative.ProXr.Stubs
                 return new[] { (byte)((_banks[bank] >> (op - 0x74)) & 1) };
             else if (op == 0x7C)
                 return new[] { _banks[bank] };
+            else if (op == 0x84)
+            {
+                int reversed = 0;
+
+                for (int r = 0; r < 8; r++)
+                {
+                    reversed |= ((_banks[bank] >> r) & 1) << (7 - r);
+                }
+
+                _banks[bank] = (byte)reversed;
+            }
             else
                 _banks[bank] = (byte)(op == 0x81 ? 0 : op == 0x82 ? 0xFF : ~_banks[bank]);
 
@@ -170,7 +209,8 @@ namespace Innovative.ProXr.Stubs
 
         /// <summary>
         /// Timers: 0x32 - 0x41 (duration) and 0x46 - 0x55 (pulse) set timer n to hours, minutes,
-        /// seconds and relay; 0x82 n answers its remaining hours, minutes, seconds and relay
+        /// seconds and relay; 0x82 n answers its remaining hours, minutes, seconds and relay; 0x84 keeps
+        /// the calibration word (LSB, MSB) and 0x85 answers it
         /// </summary>
         byte[] Timers(Func<int, int> at)
         {
@@ -182,6 +222,10 @@ namespace Innovative.ProXr.Stubs
                 _timerEnds[timer] = DateTime.UtcNow + new TimeSpan(at(3), at(4), at(5));
                 _timerRelays[timer] = (byte)at(6);
             }
+            else if (op == 0x84)
+                _calibration = new[] { (byte)at(3), (byte)at(4) };
+            else if (op == 0x85)
+                return _calibration;
             else if (op == 0x82)
             {
                 int timer = at(3);

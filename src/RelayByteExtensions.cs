@@ -48,14 +48,8 @@ namespace Innovative.ProXr
 
             for (int x = 0; x < totalCount; x++)
             {
-                int count = 0;
-                // Each row has the same layout as the single-array overload.
-                values[x] = new RelayByte[(high - low) + 1];
-                for (int i = low; i <= high; i++)
-                {
-                    values[x][count] = (RelayByte)i;
-                    count++;
-                }
+                // Each row is built by the single-array overload.
+                values[x] = new RelayByte[0].CreateRange(low, high);
             }
 
             return values;

@@ -1028,7 +1028,7 @@ namespace Innovative.ProXr
                 {
                     RelayCommand.Command254,
                     RelayCommand.CreateReadOnlyCommand(1, 0x7C, "", ""),
-                    RelayCommand.CreateReadOnlyCommand(1, 0x00, "", ""),
+                    RelayCommand.CreateReadOnlyCommand(2, 0x00, "", ""),
                     RelayCommand.CreateNonOptionalParameterCommand(3, new RelayByte[0].CreateRange(0, 255), "Bank", "")
                 },
                 ExpectedResults = new RelayByte[0].CreateRange(0, 255),
@@ -1186,7 +1186,7 @@ namespace Innovative.ProXr
                 {
                     RelayCommand.Command254,
                     RelayCommand.CreateReadOnlyCommand(1, 0x2D, "", ""),
-                    RelayCommand.CreateNonOptionalParameterCommand(3, new RelayByte[0].CreateRange(1, 16), "", ""),
+                    RelayCommand.CreateNonOptionalParameterCommand(2, new RelayByte[0].CreateRange(1, 16), "", ""),
                     RelayCommand.CreateNonOptionalParameterCommand(3, new RelayByte[0].CreateRange(0, 255), "", "")
                 },
                 ExpectedResults = new RelayByte[] { 0x55 },

@@ -111,9 +111,17 @@ namespace Innovative.ProXr
                 // the next connection.
                 _client.ReceiveTimeout = (int)this.CommandTimeout.TotalMilliseconds;
                 _client.SendTimeout = (int)this.CommandTimeout.TotalMilliseconds;
-                // A refused or unreachable connection throws here rather than returning false, and
-                // _client keeps the unconnected instance until Disconnect clears it.
-                _client.Connect(IpAddress, Port);
+                // A refused or unreachable connection throws here rather than returning false; the
+                // unconnected client is released first, so a retry creates a new one.
+                try
+                {
+                    _client.Connect(IpAddress, Port);
+                }
+                catch
+                {
+                    this.Disconnect();
+                    throw;
+                }
                 result = _client.Connected;
             }
 

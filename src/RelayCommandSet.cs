@@ -62,7 +62,7 @@ namespace Innovative.ProXr
             var command = new List<RelayByte>();
             int next = 0;
 
-            // The order of Commands counts, not Index: some sets list two places under one index.
+            // The order of Commands counts, not Index.
             foreach (var place in Commands)
             {
                 if (place.IsReadOnly)

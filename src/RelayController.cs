@@ -76,8 +76,8 @@ namespace Innovative.ProXr
 
                         result = this.ReadStream(stream);
 
-                        // An empty read means the device sent nothing back before closing, which
-                        // is reported as a missing response.
+                        // An empty read means the device sent nothing back before closing or
+                        // within the command timeout, which is reported as a missing response.
                         if (result.Length == 0)
                         {
                             throw new NoCommandResponseException();
@@ -110,9 +110,10 @@ namespace Innovative.ProXr
             // collected.
             byte[] buffer = new byte[512];
             IAsyncResult asyncResult = stream.BeginRead(buffer, 0, 512, null, null);
-            // The return value of WaitOne is ignored, so after a timeout EndRead still blocks
-            // until the read completes or the socket receive timeout fires.
-            asyncResult.AsyncWaitHandle.WaitOne(Configuration.CommandTimeout);
+            // Nothing read within the command timeout gives an empty response; SendCommand reports
+            // it as a missing response and its Disconnect ends the pending read.
+            if (!asyncResult.AsyncWaitHandle.WaitOne(Configuration.CommandTimeout))
+                return response;
 
             int actual = stream.EndRead(asyncResult);
 

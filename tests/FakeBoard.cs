@@ -22,12 +22,12 @@ namespace Innovative.ProXr.Tests
         {
             _replies = new Queue<byte[]>(replies);
             _listener.Start();
-            Task.Run(Serve);
+            Task.Factory.StartNew(Serve, TaskCreationOptions.LongRunning);
         }
 
         public NetworkDeviceConfiguration Configuration
         {
-            get { return new NetworkDeviceConfiguration("127.0.0.1", ((IPEndPoint)_listener.LocalEndpoint).Port); }
+            get { return new NetworkDeviceConfiguration("127.0.0.1", ((IPEndPoint)_listener.LocalEndpoint).Port) { CommandTimeout = TimeSpan.FromSeconds(10) }; }
         }
 
         public RelayController Controller

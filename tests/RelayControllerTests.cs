@@ -10,7 +10,7 @@ namespace Innovative.ProXr.Tests
     public class RelayControllerTests
     {
         [Fact]
-        public void SendCommandToABoardThatAnswersNothingThrows()
+        public async Task SendCommandToABoardThatAnswersNothingThrows()
         {
             using (var board = new FakeBoard(new byte[0]))
             {
@@ -25,7 +25,7 @@ namespace Innovative.ProXr.Tests
                 var configuration = new NetworkDeviceConfiguration("127.0.0.1", ((IPEndPoint)silent.LocalEndpoint).Port);
                 configuration.CommandTimeout = TimeSpan.FromMilliseconds(200);
                 var send = Task.Run(() => Assert.Throws<NoCommandResponseException>(() => new RelayController(configuration).SendCommand(new RelayByte[] { 0xFE, 0x21 })));
-                Assert.True(send.Wait(TimeSpan.FromSeconds(5)));
+                await send.WaitAsync(TimeSpan.FromSeconds(5));
             }
             finally
             {

@@ -57,10 +57,7 @@ namespace Innovative.ProXr
             public static RelayByte[] Three = { 3 };
             public static RelayByte[] Four = { 4 };
             public static RelayByte[] Five = { 5 };
-            /// <summary>
-            /// Holds 6 despite its name.
-            /// </summary>
-            public static RelayByte[] Size = { 6 };
+            public static RelayByte[] Six = { 6 };
             public static RelayByte[] Seven = { 7 };
 
         }

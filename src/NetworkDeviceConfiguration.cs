@@ -140,7 +140,7 @@ namespace Innovative.ProXr
             if (_client != null)
             {
                 _client.Close();
-                ((IDisposable)_client).Dispose();
+                _client.Dispose();
                 // Clearing the field is what lets the next Connect create a new client.
                 _client = null;
 

@@ -103,14 +103,14 @@ namespace Innovative.ProXr
             var list = new List<RelayByte>();
 
             // Every command starts with the 0xfe prefix byte.
-            list.Add((RelayByte)0xfe);
+            list.Add(0xfe);
 
             // The channel is added to a base opcode: 0x96 for 8-bit reads and 0x9e for all other
             // resolutions. For example, channel 2 gives 0x98 at 8-bit and 0xa0 otherwise.
             if(resolution == ProXrResolution.EightBit)
-                list.Add((RelayByte)(channelId + 0x96));
+                list.Add(channelId + 0x96);
             else
-                list.Add((RelayByte)(channelId + 0x9e));
+                list.Add(channelId + 0x9e);
 
             commandBytes = list.ToArray();
 

@@ -293,24 +293,24 @@ namespace Innovative.ProXr
             var list = new List<RelayByte>();
 
             // Every command starts with the 0xfe prefix byte.
-            list.Add((RelayByte)0xfe);
+            list.Add(0xfe);
 
             // The relay index is added to a base opcode: 0x6c for on and 0x64 for off. For
             // example, RelayId 3 on gives 0x6f, and off gives 0x67.
             if (this.RelayStatus == RelayStatus.On)
-                list.Add((RelayByte)(this.RelayId + 0x6c));
+                list.Add(this.RelayId + 0x6c);
             else if (this.RelayStatus == RelayStatus.Off)
-                list.Add((RelayByte)(this.RelayId + 0x64));
+                list.Add(this.RelayId + 0x64);
             else
                 throw new ArgumentException("parameter.RelayStatus", "A valid status must be set.");
 
             // The bank byte always follows the opcode.
-            list.Add((RelayByte)this.BankId);
+            list.Add(this.BankId);
 
             // A count of 0 means a single relay, so the count byte is only appended for ranges.
             // This makes the command three bytes long for one relay and four for a range.
             if (this.RelayCount > 0)
-                list.Add((RelayByte)(int)(this.RelayCount));
+                list.Add((int)this.RelayCount);
             
             commandBytes = list.ToArray();
 
@@ -323,7 +323,7 @@ namespace Innovative.ProXr
 
             // The read command is 0xfe, then RelayId + 0x74, then the bank. For example, relay 2
             // in bank 0 gives fe 76 00.
-            commandBytes = new List<RelayByte>() { (RelayByte)0xfe, (RelayByte)(this.RelayId + 0x74), (RelayByte)this.BankId }.ToArray();
+            commandBytes = new List<RelayByte>() { 0xfe, this.RelayId + 0x74, this.BankId }.ToArray();
 
             return commandBytes;
         }

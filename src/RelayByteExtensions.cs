@@ -26,7 +26,7 @@ namespace Innovative.ProXr
             // before this loop runs. The counter is an int, so a high of 255 ends the loop.
             for (int i = low; i <= high; i++)
             {
-                values[count] = (RelayByte)i;
+                values[count] = i;
                 count++;
             }
 

@@ -156,9 +156,7 @@ namespace Innovative.ProXr
         /// <returns></returns>
         public Stream GetStream()
         {
-            // Stream.Null is only the starting value; every path either assigns the client stream
-            // or throws.
-            Stream stream = Stream.Null;
+            Stream stream;
 
             if (_client != null && _client.Connected)
             {

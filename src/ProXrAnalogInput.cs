@@ -98,8 +98,6 @@ namespace Innovative.ProXr
 
         internal RelayByte[] GetStatusCommandBytes(int channelId, ProXrResolution resolution)
         {
-            var commandBytes = new RelayByte[] { };
-
             var list = new List<RelayByte>();
 
             // Every command starts with the 0xfe prefix byte.
@@ -112,9 +110,7 @@ namespace Innovative.ProXr
             else
                 list.Add(channelId + 0x9e);
 
-            commandBytes = list.ToArray();
-
-            return commandBytes;
+            return list.ToArray();
         }
     }
 }

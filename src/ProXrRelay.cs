@@ -288,8 +288,6 @@ namespace Innovative.ProXr
 
         internal RelayByte[] SetStatusCommandBytes()
         {
-            var commandBytes = new RelayByte[] { };
-
             var list = new List<RelayByte>();
 
             // Every command starts with the 0xfe prefix byte.
@@ -311,21 +309,15 @@ namespace Innovative.ProXr
             // This makes the command three bytes long for one relay and four for a range.
             if (this.RelayCount > 0)
                 list.Add((int)this.RelayCount);
-            
-            commandBytes = list.ToArray();
 
-            return commandBytes;
+            return list.ToArray();
         }
 
         internal RelayByte[] GetStatusCommandBytes()
         {
-            var commandBytes = new RelayByte[] { };
-
             // The read command is 0xfe, then RelayId + 0x74, then the bank. For example, relay 2
             // in bank 0 gives fe 76 00.
-            commandBytes = new List<RelayByte>() { 0xfe, this.RelayId + 0x74, this.BankId }.ToArray();
-
-            return commandBytes;
+            return new List<RelayByte>() { 0xfe, this.RelayId + 0x74, this.BankId }.ToArray();
         }
 
         #endregion Internals

@@ -95,16 +95,12 @@ namespace Innovative.ProXr
         /// <returns></returns>
         public static byte[] ToByteArray(this RelayByte[] bytes)
         {
-            byte[] values = new byte[0];
-
             // filters out the nulls and selects the actual value
             var converted = from tbl in bytes
                             where tbl != null
                             select tbl.Value;
 
-            values = converted.ToArray();
-
-            return values;
+            return converted.ToArray();
         }
     }
 }

@@ -109,15 +109,13 @@ namespace Innovative.ProXr
             // At most 512 bytes are taken from a single read; any longer or later reply is not
             // collected.
             byte[] buffer = new byte[512];
-            IAsyncResult asyncResult = stream.BeginRead(buffer, 0, 512, null, null);
+            IAsyncResult asyncResult = stream.BeginRead(buffer, 0, buffer.Length, null, null);
             // Nothing read within the command timeout gives an empty response; SendCommand reports
             // it as a missing response and its Disconnect ends the pending read.
             if (!asyncResult.AsyncWaitHandle.WaitOne(Configuration.CommandTimeout))
                 return response;
 
             int actual = stream.EndRead(asyncResult);
-
-            response = new RelayByte[actual];
 
             byte[] actualResponse = new byte[actual];
             // Only the bytes actually received are kept, so the result length matches the reply.

@@ -96,9 +96,9 @@ namespace Innovative.ProXr
         public static byte[] ToByteArray(this RelayByte[] bytes)
         {
             // filters out the nulls and selects the actual value
-            var converted = from tbl in bytes
-                            where tbl != null
-                            select tbl.Value;
+            var converted = from value in bytes
+                            where value != null
+                            select value.Value;
 
             return converted.ToArray();
         }

@@ -122,8 +122,8 @@ namespace Innovative.ProXr
             Array.Copy(buffer, actualResponse, actual);
 
             // convert raw byte array into RelayByte objects
-            var converted = from tbl in actualResponse
-                            select new RelayByte(tbl);
+            var converted = from value in actualResponse
+                            select new RelayByte(value);
 
             response = converted.ToArray();
 
